@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum PayProcessWorkflowPhaseEnum
+    {
+        None = 0,
+        Create,
+        Review,
+        Approve,
+        ReleasePayroll,
+        ReleasePay
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class WeeklyConfigurationDetail
+    {
+    }
+}

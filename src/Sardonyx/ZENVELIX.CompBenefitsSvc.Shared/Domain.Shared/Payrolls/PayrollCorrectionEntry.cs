@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using ZENVELIX.Common.Objects.Shared;
+using ZENVELIX.Common.Objects.Responses;
+
+namespace ZENVELIX.CompBenefitsSvc.Payrolls;
+
+public class PayrollCorrectionEntry
+{
+    public Dictionary<string, NameProperty> CorrectionEntryName { get; set; }
+    public PlusOrMinusEnum PlusOrMinus { get; set; }
+    public decimal Amount { get; set; }
+    public string? Comments { get; set; }
+}

@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public enum EmployeeExitStatusEnum
+    {
+        None = 0,
+        Draft,
+        Processed,
+        ReleaseForPayment,
+        Completed,
+        ProcessPending
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public enum NoticePayTypeEnum
+    {
+        None = 0,
+        Payable,
+        Receivable
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns
+{
+    public enum PayslipGenStatusEnum
+    {
+        NotApplicable = 0,
+        Processing,
+        Processed,
+        NotGenerated,
+        Failed
+    }
+}

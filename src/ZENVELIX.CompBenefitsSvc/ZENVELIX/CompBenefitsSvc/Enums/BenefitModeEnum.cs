@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum BenefitModeEnum
+    {
+        None = 0,
+        Monetary,
+        NonMonetary
+    }
+}

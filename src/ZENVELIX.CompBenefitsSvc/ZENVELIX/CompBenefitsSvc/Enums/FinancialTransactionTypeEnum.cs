@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum FinancialTransactionTypeEnum
+    {
+        None = 0,
+        Credit,
+        Debit
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum SalaryStructureEnum
+    {
+        None = 0,
+        BasicBased,
+        CTCBased
+    }
+}

@@ -1,0 +1,17 @@
+namespace ZENVELIX.CompBenefitsSvc.Payrolls
+{
+    public enum HoldPayLifecycleStatusEnum
+    {
+        NotApplicable = 0,
+        HoldCreated,
+        ReleasePending,
+        ReleaseScheduled,
+        PickedInPayroll,
+        ProcessedInPayroll,
+        ReleasedPartially,
+        ReleasedFully,
+        Paid,
+        CancelledOrReversed,
+        WrittenOff
+    }
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompBenefitsSvc.Common;
+
+public class DailyConfigurationDetail
+{
+}

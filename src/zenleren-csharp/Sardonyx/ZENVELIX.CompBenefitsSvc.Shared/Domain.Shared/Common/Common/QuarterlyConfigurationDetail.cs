@@ -1,0 +1,7 @@
+namespace ZENVELIX.CompBenefitsSvc.Common;
+
+public class QuarterlyConfigurationDetail
+{
+    public DaysOfMonthEnum DayOfMonth { get; set; }
+    public QuarterlyMonthsOfYearEnum QuarterlySlab { get; set; }
+}
