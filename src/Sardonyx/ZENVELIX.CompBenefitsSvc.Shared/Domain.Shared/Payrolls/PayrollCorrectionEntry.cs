@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ZENVELIX.Common.Objects.Shared;
-using ZENVELIX.Common.Objects.Responses;
 
 namespace ZENVELIX.CompBenefitsSvc.Payrolls;
 

@@ -16,6 +16,9 @@ namespace ZENVELIX.CompBenefitsSvc.Enums
         PendingReleasePay = 11,
         ReleasedForPayment = 12,
         Completed = 13,
-        PendingRecordPay = 14
+        PendingRecordPay = 14,
+        PayrollExported = 15,
+        PendingHRReview = 16,
+        PayrunCreationCancelled = 17
     }
 }

@@ -1,4 +1,3 @@
-using ZENVELIX.CompBenefitsSvc.Entities;
 using ZENVELIX.Common.Enums.Shared;
 
 namespace ZENVELIX.CompBenefitsSvc.Common;

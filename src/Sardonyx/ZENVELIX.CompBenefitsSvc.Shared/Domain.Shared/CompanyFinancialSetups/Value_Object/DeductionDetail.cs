@@ -1,5 +1,4 @@
 using ZENVELIX.CompBenefitsSvc.Common;
-using ZENVELIX.CompBenefitsSvc.Entities;
 using ZENVELIX.CompBenefitsSvc.Enums;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups;

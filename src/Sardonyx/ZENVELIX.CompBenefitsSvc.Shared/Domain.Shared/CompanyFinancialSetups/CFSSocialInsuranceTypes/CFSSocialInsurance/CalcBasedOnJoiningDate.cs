@@ -1,4 +1,3 @@
-using ZENVELIX.CompBenefitsSvc.Enums;
 using ZENVELIX.Common.Enums.Shared;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances;
