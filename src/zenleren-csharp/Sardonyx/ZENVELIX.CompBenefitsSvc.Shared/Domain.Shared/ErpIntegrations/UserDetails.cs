@@ -26,7 +26,7 @@ namespace ZENVELIX.CompBenefitsSvc.ErpIntegrations
             return (UserId == user.UserId) &&
                 (UserName == user.UserName) &&
                 (IsEmployee == user.IsEmployee) &&
-                (Employee == user.Employee);
+                Equals(Employee, user.Employee);
         }
 
         public override int GetHashCode() => HashCode.Combine(UserId, UserName, IsEmployee, Employee);
