@@ -21,6 +21,7 @@ public class UserDetailsTests
         Assert.NotEqual(Employee(), Employee(code: "E-101"));
         Assert.NotEqual(Employee(), Employee(firstName: "Sami"));
         Assert.NotEqual(Employee(), Employee(department: "Finance"));
+        Assert.Single(new HashSet<EmployeeDetailShort> { Employee(), Employee() });
     }
 
     [Fact]
@@ -31,5 +32,6 @@ public class UserDetailsTests
         Assert.Equal(new UserDetails(userId, "sara", true, Employee()), new UserDetails(userId, "sara", true, Employee()));
         Assert.NotEqual(new UserDetails(userId, "sara", true, Employee()), new UserDetails(userId, "sara", true, Employee(code: "E-101")));
         Assert.NotEqual(new UserDetails(userId, "sara", true, Employee()), new UserDetails(userId, "sara.h", true, Employee()));
+        Assert.Single(new HashSet<UserDetails> { new(userId, "sara", true, Employee()), new(userId, "sara", true, Employee()) });
     }
 }

@@ -31,5 +31,5 @@ public class EmployeeDetailShort
             Designation.Equals(employeeDetail.Designation);
     }
 
-    public override int GetHashCode() => HashCode.Combine(EmployeeId, EmployeeCode, EmployeeName, Department, Designation);
+    public override int GetHashCode() => HashCode.Combine(EmployeeId, EmployeeCode, EmployeeName?.Count, Department, Designation);
 }
