@@ -32,7 +32,7 @@ public static class Program
         }
     }
 
-    // The code's namespace (before ':') leads to its resource, the resource to its culture and JSON path,
+    // The code's namespace (before ':') leads to its resource, the resource to its culture and its JSON contributor's path,
     // the file sets to the file, and the file to the text, filled in with the exception's arguments.
     public static string Localize(IServiceProvider serviceProvider, CustomBusinessException exception)
     {
@@ -40,9 +40,10 @@ public static class Program
         var resourceType = serviceProvider.GetRequiredService<IOptions<AbpExceptionLocalizationOptions>>().Value
             .ErrorCodeNamespaceMappings[codeNamespace];
         var resource = serviceProvider.GetRequiredService<IOptions<AbpLocalizationOptions>>().Value.Resources[resourceType];
-        var path = $"{resource.VirtualJsonPath}/{resource.DefaultCultureName}.json";
+        var virtualPath = resource.Contributors.OfType<JsonVirtualFileLocalizationResourceContributor>().First().VirtualPath;
+        var path = $"{virtualPath}/{resource.DefaultCultureName}.json";
         var file = serviceProvider.GetRequiredService<IOptions<AbpVirtualFileSystemOptions>>().Value.FileSets
-            .Select(fileProvider => fileProvider.GetFileInfo(path))
+            .Select(fileSet => fileSet.FileProvider.GetFileInfo(path))
             .First(fileInfo => fileInfo.Exists);
 
         using var stream = file.CreateReadStream();

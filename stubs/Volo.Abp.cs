@@ -107,7 +107,7 @@ namespace Volo.Abp.Localization
         public Type ResourceType { get; }
         public string DefaultCultureName { get; }
         public List<Type> BaseResourceTypes { get; } = new();
-        public string? VirtualJsonPath { get; private set; }
+        public List<ILocalizationResourceContributor> Contributors { get; } = new();
 
         public LocalizationResource AddBaseTypes(params Type[] types)
         {
@@ -117,9 +117,24 @@ namespace Volo.Abp.Localization
 
         public LocalizationResource AddVirtualJson(string virtualPath)
         {
-            VirtualJsonPath = virtualPath;
+            Contributors.Add(new JsonVirtualFileLocalizationResourceContributor(virtualPath));
             return this;
         }
+    }
+
+    public interface ILocalizationResourceContributor
+    {
+    }
+
+    // Reads a resource's texts from the JSON files, one per culture, under a virtual path of the file sets.
+    public class JsonVirtualFileLocalizationResourceContributor : ILocalizationResourceContributor
+    {
+        public JsonVirtualFileLocalizationResourceContributor(string virtualPath)
+        {
+            VirtualPath = virtualPath;
+        }
+
+        public string VirtualPath { get; }
     }
 }
 
@@ -143,12 +158,22 @@ namespace Volo.Abp.VirtualFileSystem
         public VirtualFileSetList FileSets { get; } = new();
     }
 
-    public class VirtualFileSetList : List<IFileProvider>
+    public class VirtualFileSetList : List<VirtualFileSetInfo>
     {
         public void AddEmbedded<T>()
         {
-            Add(new ManifestEmbeddedFileProvider(typeof(T).Assembly));
+            Add(new VirtualFileSetInfo(new ManifestEmbeddedFileProvider(typeof(T).Assembly)));
         }
+    }
+
+    public class VirtualFileSetInfo
+    {
+        public VirtualFileSetInfo(IFileProvider fileProvider)
+        {
+            FileProvider = fileProvider;
+        }
+
+        public IFileProvider FileProvider { get; }
     }
 }
 
