@@ -20,23 +20,23 @@ public class PayRunState
        switch(Phase)
         {
             case PayProcessWorkflowPhaseEnum.Create:
-                if (state > PayrunStateEnum.PayrunCreationCancelled || state < PayrunStateEnum.PendingHRReview) throw new CustomBusinessException("CompBenefitsSvc:ERR_PYRUN_STATE_500001", [state.ToString(), Phase.ToString()],
+                if (state > PayrunStateEnum.PayrunCreationCancelled || state < PayrunStateEnum.PendingHRReview) throw new CustomBusinessException(CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, [state.ToString(), Phase.ToString()],
                                                                                                                     nameof(PayRunState) + "/" + nameof(ValidateState));
                 return state;
             case PayProcessWorkflowPhaseEnum.Review:
-                if (state != PayrunStateEnum.PendingReview) throw new CustomBusinessException("CompBenefitsSvc:ERR_PYRUN_STATE_500001", [state.ToString(), Phase.ToString()],
+                if (state != PayrunStateEnum.PendingReview) throw new CustomBusinessException(CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, [state.ToString(), Phase.ToString()],
                                                                                               nameof(PayRunState) + "/" + nameof(ValidateState));
                 return state;
             case PayProcessWorkflowPhaseEnum.Approve:
-                if (state != PayrunStateEnum.PendingApprove) throw new CustomBusinessException("CompBenefitsSvc:ERR_PYRUN_STATE_500001", [state.ToString(), Phase.ToString()],
+                if (state != PayrunStateEnum.PendingApprove) throw new CustomBusinessException(CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, [state.ToString(), Phase.ToString()],
                                                                                                           nameof(PayRunState) + "/" + nameof(ValidateState));
                 return state;
             case PayProcessWorkflowPhaseEnum.ReleasePayroll:
-                if (state != PayrunStateEnum.PendingReleasePayroll) throw new CustomBusinessException("CompBenefitsSvc:ERR_PYRUN_STATE_500001", [state.ToString(), Phase.ToString()],
+                if (state != PayrunStateEnum.PendingReleasePayroll) throw new CustomBusinessException(CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, [state.ToString(), Phase.ToString()],
                                                                                          nameof(PayRunState) + "/" + nameof(ValidateState));
                 return state;
             case PayProcessWorkflowPhaseEnum.ReleasePay:
-                if (state > PayrunStateEnum.PayrollExported || state < PayrunStateEnum.PendingReleasePayroll) throw new CustomBusinessException("CompBenefitsSvc:ERR_PYRUN_STATE_500001", [state.ToString(), Phase.ToString()],
+                if (state > PayrunStateEnum.PayrollExported || state < PayrunStateEnum.PendingReleasePayroll) throw new CustomBusinessException(CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, [state.ToString(), Phase.ToString()],
                                                                                          nameof(PayRunState) + "/" + nameof(ValidateState));
                 return state;
             default:
