@@ -40,7 +40,7 @@ public class PayRunState
                                                                                          nameof(PayRunState) + "/" + nameof(ValidateState));
                 return state;
             default:
-                throw new ArgumentOutOfRangeException("You've entered an invalid phase value.");
+                throw new ArgumentOutOfRangeException(nameof(Phase), "You've entered an invalid phase value.");
         }
     }
 }
